@@ -1,0 +1,30 @@
+using System.Linq;
+using System.Web.Mvc;
+using Core.Models;
+using Core.Repositories;
+namespace BlogMvc.Controllers
+{
+    public class HomeController : Controller
+    {
+        private readonly PostRepository _storeDB;
+        public HomeController()
+        {
+            _storeDB = new PostRepository();
+        }
+
+        public ActionResult Index(int skipAt = 0)
+        {
+            var query = _storeDB.GetAll().OrderByDescending(t => t.CreatedDate).ThenByDescending(t => t.ModifyDate).AsQueryable();
+            ViewBag.CurrentSkipAt = skipAt;
+            ViewBag.PageSize = 5;
+            ViewBag.TotalRecords = query.Count();
+            query = query.Skip(skipAt).Take(5);
+            return View(query.ToList());
+        }
+        public ActionResult Details(int id)
+        {
+            var query = _storeDB.GetOne(t => t.Id == id);
+            return View(query);
+        }
+    }
+}

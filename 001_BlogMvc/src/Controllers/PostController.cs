@@ -1,0 +1,113 @@
+using System;
+using System.Linq;
+using System.Web;
+using System.Web.Mvc;
+using Core.Models;
+using Core.Repositories;
+namespace BlogMvc.Controllers
+{
+    [Authorize]
+    public class PostController : Controller
+    {
+        private readonly PostRepository _storeDB;
+        private readonly DatabaseEntities _db = new DatabaseEntities();
+         public PostController()
+        {
+            _storeDB = new PostRepository(_db);
+        }
+
+        // GET: /Post/
+        [Authorize]
+        public ActionResult Index(int pageIndex = 1)
+        {
+            var query = _storeDB.GetAll().OrderByDescending(t => t.CreatedDate).ThenByDescending(t => t.ModifyDate);
+            var totalPage = (int)Math.Ceiling(query.Count()/5.0);
+            ViewBag.TotalPage = totalPage;
+            ViewBag.PageIndex = pageIndex;
+            ViewBag.PageSizeRender = 5;
+            int pageSize = 5;
+            int currentSkipAt = pageIndex * pageSize - pageSize;
+            return View(query.Skip(currentSkipAt).Take(pageSize).ToList());
+        }
+
+        // GET: /Post/Create
+        [Authorize]
+        public ActionResult Create()
+        {
+            return View();
+        }
+
+        // POST: /Post/Create
+        [Authorize]
+        [HttpPost]
+        public ActionResult Create(Post post)
+        {
+
+            if (ModelState.IsValid)
+            {
+                _storeDB.Create(post);
+		        return RedirectToAction("Index");
+            }
+            return View(post);
+        }
+		
+        // GET: /Post/Edit/5
+        [Authorize]
+        public ActionResult Edit(int id)
+        {
+            var query = _storeDB.GetOne(t => t.Id == id);
+            query.Content = Server.HtmlDecode(query.Content);
+            return View(query);
+        }
+
+        // POST: /Post/Edit/5
+        [HttpPost]
+        [Authorize]
+        public ActionResult Edit(Post post)
+        {
+
+            if (ModelState.IsValid)
+            {   
+                var query = _storeDB.GetOne(t => t.Id == post.Id);
+                if(query != null)
+                {
+                    query.Title = post.Title;
+                    query.Content = post.Content;
+                    _storeDB.Update(query);
+                }
+              
+				return RedirectToAction("Index");
+            }
+            return View(post);
+        }
+		
+        // GET: /Post/Delete/5
+        [Authorize]
+        public ActionResult Delete(int id)
+        {
+            var query = _storeDB.GetOne(t => t.Id == id);
+            return View(query);
+        }
+
+        // POST: /Post/Delete/5
+        [HttpPost]
+        [Authorize]
+        public ActionResult Delete(Post post)
+        {
+            var commentDb = new CommentRepository(_db);
+            var query = commentDb.GetMany(t => t.PostId == post.Id);
+            foreach(var item in query)
+            {
+                commentDb.Delete(item);
+            }
+            _storeDB.Delete(t => t.Id == post.Id);
+            return RedirectToAction("Index");
+        }
+        [Authorize]
+        public ActionResult Details(int id)
+        {
+            var query = _storeDB.GetOne(t => t.Id == id);
+            return View(query);
+        }
+    }
+}

@@ -10,7 +10,7 @@ namespace BlogMvc.Controllers
     public class PostController : Controller
     {
         private readonly PostRepository _storeDB;
-        private readonly DatabaseEntities _db = new DatabaseEntities();
+        private readonly BlogMvcEntities _db = new BlogMvcEntities();
          public PostController()
         {
             _storeDB = new PostRepository(_db);

@@ -78,12 +78,12 @@ namespace BlogMvc.Tests
         public void DeletePostRemovesItAndItsComments()
         {
             var post = Blog.MakePost("deleted");
-            Blog.MakeComment(post);
+            var comment = Blog.MakeComment(post);
             _blog.LogOn("admin");
             Assert.Contains(post.Title, _blog.Get("/Post/Delete/" + post.Id));
             Assert.DoesNotContain(post.Title, _blog.Post("/Post/Delete/" + post.Id));
             Assert.Null(new PostRepository().GetOne(t => t.Id == post.Id));
-            Assert.Empty(new CommentRepository().GetMany(t => t.PostId == post.Id));
+            Assert.Null(new CommentRepository().GetOne(t => t.Id == comment.Id));
         }
 
         [Fact]

@@ -24,6 +24,7 @@ namespace BlogMvc.Controllers
         public ActionResult Details(int id)
         {
             var query = _storeDB.GetOne(t => t.Id == id);
+            if (query == null) return HttpNotFound();
             return View(query);
         }
     }

@@ -56,6 +56,7 @@ namespace BlogMvc.Controllers
         public ActionResult Edit(int id)
         {
             var query = _storeDB.GetOne(t => t.Id == id);
+            if (query == null) return HttpNotFound();
             query.Content = Server.HtmlDecode(query.Content);
             return View(query);
         }
@@ -86,6 +87,7 @@ namespace BlogMvc.Controllers
         public ActionResult Delete(int id)
         {
             var query = _storeDB.GetOne(t => t.Id == id);
+            if (query == null) return HttpNotFound();
             return View(query);
         }
 
@@ -107,7 +109,17 @@ namespace BlogMvc.Controllers
         public ActionResult Details(int id)
         {
             var query = _storeDB.GetOne(t => t.Id == id);
+            if (query == null) return HttpNotFound();
             return View(query);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _db.Dispose();
+            }
+            base.Dispose(disposing);
         }
     }
 }

@@ -3,12 +3,12 @@
 # with fastcgi-mono-server4 (port ${FASTCGI_PORT:-9000}) behind nginx on http://127.0.0.1:${PORT:-8080}/ until Ctrl-C.
 set -e
 cd "$(dirname "$0")"
-root=$PWD/001_BlogMvc/src
+root=$PWD/BlogMvc/src
 port=${PORT:-8080}
 fastcgi_port=${FASTCGI_PORT:-9000}
 dotnet build "$root/BlogMvc.csproj" -nologo -v q
 mkdir -p "$root/App_Data"
-[ -f "$root/App_Data/Blog.db" ] || sqlite3 "$root/App_Data/Blog.db" < 002_CoreModels/src/Blog.sql
+[ -f "$root/App_Data/Blog.db" ] || sqlite3 "$root/App_Data/Blog.db" < CoreModels/src/Blog.sql
 run=$(mktemp -d)
 sed -e "s|@PORT@|$port|; s|@ROOT@|$root|; s|@FASTCGI_PORT@|$fastcgi_port|" nginx.conf > "$run/nginx.conf"
 fastcgi-mono-server4 /applications=/:"$root"/ /socket=tcp:127.0.0.1:$fastcgi_port & fastcgi=$!

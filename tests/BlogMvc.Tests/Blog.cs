@@ -22,7 +22,7 @@ namespace BlogMvc.Tests
 
         static Blog()
         {
-            AppDomain.CurrentDomain.SetData("DataDirectory", Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../001_BlogMvc/src/App_Data")));
+            AppDomain.CurrentDomain.SetData("DataDirectory", Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../BlogMvc/src/App_Data")));
         }
 
         public Uri LastAddress { get; private set; }

@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Web.Mvc;
+using BlogMvc.Ultities;
 using Core.Models;
 using Core.Repositories;
 namespace BlogMvc.Controllers
@@ -16,9 +17,9 @@ namespace BlogMvc.Controllers
         {
             var query = _storeDB.GetAll().OrderByDescending(t => t.CreatedDate).ThenByDescending(t => t.ModifyDate).AsQueryable();
             ViewBag.CurrentSkipAt = skipAt;
-            ViewBag.PageSize = 5;
+            ViewBag.PageSize = Config.PageSize;
             ViewBag.TotalRecords = query.Count();
-            query = query.Skip(skipAt).Take(5);
+            query = query.Skip(skipAt).Take(Config.PageSize);
             return View(query.ToList());
         }
         public ActionResult Details(int id)

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
+using BlogMvc.Ultities;
 using Core.Models;
 using Core.Repositories;
 namespace BlogMvc.Controllers
@@ -21,13 +22,11 @@ namespace BlogMvc.Controllers
         public ActionResult Index(int pageIndex = 1)
         {
             var query = _storeDB.GetAll().OrderByDescending(t => t.CreatedDate).ThenByDescending(t => t.ModifyDate);
-            var totalPage = (int)Math.Ceiling(query.Count()/5.0);
-            ViewBag.TotalPage = totalPage;
+            ViewBag.TotalPage = (int)Math.Ceiling(query.Count()/(double)Config.PageSize);
             ViewBag.PageIndex = pageIndex;
-            ViewBag.PageSizeRender = 5;
-            int pageSize = 5;
-            int currentSkipAt = pageIndex * pageSize - pageSize;
-            return View(query.Skip(currentSkipAt).Take(pageSize).ToList());
+            ViewBag.PageSizeRender = Config.PageSizeRender;
+            int currentSkipAt = pageIndex * Config.PageSize - Config.PageSize;
+            return View(query.Skip(currentSkipAt).Take(Config.PageSize).ToList());
         }
 
         // GET: /Post/Create
